@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Account.FieldOfMembership
+{
+    public class FieldOfMembershipConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Account.InactiveReason
+{
+    public class InactiveReasonConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Account.MortgageHandledBy
+{
+    public class MortgageHandledByConsts
+    {
+    }
+}

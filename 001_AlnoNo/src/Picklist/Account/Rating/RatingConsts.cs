@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Account.Rating
+{
+    public class RatingConsts
+    {
+    }
+}

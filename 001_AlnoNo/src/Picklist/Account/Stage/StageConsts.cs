@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Account.Stage
+{
+    public class StageConsts
+    {
+    }
+}

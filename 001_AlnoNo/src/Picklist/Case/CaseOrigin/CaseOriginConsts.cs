@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Case.CaseOrigin
+{
+    public class CaseOriginConsts
+    {
+    }
+}

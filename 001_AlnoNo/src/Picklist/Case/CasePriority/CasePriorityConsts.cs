@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Case.CasePriority
+{
+    public class CasePriorityConsts
+    {
+    }
+}

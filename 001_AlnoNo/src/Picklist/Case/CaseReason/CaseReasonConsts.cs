@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Case.CaseReason
+{
+    public class CaseReasonConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Case.CaseResolution
+{
+    public class CaseResolutionConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Case.CaseStatus
+{
+    public class CaseStatusConsts
+    {
+    }
+}

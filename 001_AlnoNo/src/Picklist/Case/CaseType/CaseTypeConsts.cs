@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Case.CaseType
+{
+    public class CaseTypeConsts
+    {
+    }
+}

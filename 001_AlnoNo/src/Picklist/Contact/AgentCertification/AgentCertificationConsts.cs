@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.AgentCertification
+{
+    public class AgentCertificationConsts
+    {
+    }
+}

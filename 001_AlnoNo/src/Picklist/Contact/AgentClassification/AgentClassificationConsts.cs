@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.AgentClassification
+{
+    public class AgentClassificationConsts
+    {
+    }
+}

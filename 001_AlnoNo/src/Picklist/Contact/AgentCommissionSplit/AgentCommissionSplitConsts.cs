@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.AgentCommissionSplit
+{
+    public class AgentCommissionSplitConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.ContactLanguage
+{
+    public class ContactLanguageConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.ContactPhase
+{
+    public class ContactPhaseConsts
+    {
+    }
+}

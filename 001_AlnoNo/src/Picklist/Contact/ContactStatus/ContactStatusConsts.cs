@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.ContactStatus
+{
+    public class ContactStatusConsts
+    {
+    }
+}

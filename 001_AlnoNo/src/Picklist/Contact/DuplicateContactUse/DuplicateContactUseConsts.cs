@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.DuplicateContactUse
+{
+    public class DuplicateContactUseConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.EnrollmentStatus
+{
+    public class EnrollmentStatusConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.PhoneType
+{
+    public class PhoneTypeConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Contact.Promote
+{
+    public class PromoteConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Note.NoteSubType
+{
+    public class NoteSubTypeConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Note.NoteType
+{
+    public class NoteTypeConsts
+    {
+    }
+}

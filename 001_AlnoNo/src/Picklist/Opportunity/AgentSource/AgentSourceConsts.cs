@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.AgentSource
+{
+    public class AgentSourceConsts
+    {
+    }
+}

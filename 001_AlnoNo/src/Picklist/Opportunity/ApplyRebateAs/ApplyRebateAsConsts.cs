@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ApplyRebateAs
+{
+    public class ApplyRebateAsConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.BuySell
+{
+    public class BuySellConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ContractCancelledReason
+{
+    public class ContractCancelledReasonConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.HowTheyHeard
+{
+    public class HowTheyHeardConsts
+    {
+    }
+}

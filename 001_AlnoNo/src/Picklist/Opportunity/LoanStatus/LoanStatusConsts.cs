@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.LoanStatus
+{
+    public class LoanStatusConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.MortgageStatus
+{
+    public class MortgageStatusConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.PaymentTo
+{
+    public class PaymentToConsts
+    {
+    }
+}

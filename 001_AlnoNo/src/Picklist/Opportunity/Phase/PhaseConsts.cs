@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.Phase
+{
+    public class PhaseConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.Prequalified
+{
+    public class PrequalifiedConsts
+    {
+    }
+}

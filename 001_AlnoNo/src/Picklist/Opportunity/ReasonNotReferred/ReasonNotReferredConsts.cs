@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReasonNotReferred
+{
+    public class ReasonNotReferredConsts
+    {
+    }
+}

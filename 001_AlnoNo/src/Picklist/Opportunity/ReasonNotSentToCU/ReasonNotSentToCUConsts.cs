@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReasonNotSentToCU
+{
+    public class ReasonNotSentToCUConsts
+    {
+    }
+}

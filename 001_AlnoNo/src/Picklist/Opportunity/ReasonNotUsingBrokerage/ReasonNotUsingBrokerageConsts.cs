@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReasonNotUsingBrokerage
+{
+    public class ReasonNotUsingBrokerageConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReasonNotUsingCU
+{
+    public class ReasonNotUsingCUConsts
+    {
+    }
+}

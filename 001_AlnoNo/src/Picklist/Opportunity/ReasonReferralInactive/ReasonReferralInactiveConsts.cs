@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReasonReferralInactive
+{
+    public class ReasonReferralInactiveConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReasonRegistrationInactive
+{
+    public class ReasonRegistrationInactiveConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReasonToContact
+{
+    public class ReasonToContactConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.ReferralSource
+{
+    public class ReferralSourceConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.RegistrationSource
+{
+    public class RegistrationSourceConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.Status
+{
+    public class StatusConsts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.TimeFrame
+{
+    public class TimeFrameConsts
+    {
+    }
+}

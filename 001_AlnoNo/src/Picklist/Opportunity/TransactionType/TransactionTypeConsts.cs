@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.TransactionType
+{
+    public class TransactionTypeConsts
+    {
+    }
+}

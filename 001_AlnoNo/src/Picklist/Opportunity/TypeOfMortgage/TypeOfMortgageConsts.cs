@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.Opportunity.TypeOfMortgage
+{
+    public class TypeOfMortgageConsts
+    {
+    }
+}

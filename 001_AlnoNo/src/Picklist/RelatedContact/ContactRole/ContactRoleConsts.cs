@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.RelatedContact.ContactRole
+{
+    public class ContactRoleConsts
+    {
+    }
+}

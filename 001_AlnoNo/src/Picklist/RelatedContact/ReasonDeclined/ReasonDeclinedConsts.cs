@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.RelatedContact.ReasonDeclined
+{
+    public class ReasonDeclinedConsts
+    {
+    }
+}

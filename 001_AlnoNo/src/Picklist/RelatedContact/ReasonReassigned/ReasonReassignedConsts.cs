@@ -1,0 +1,6 @@
+namespace AlnoNo.Picklist.RelatedContact.ReasonReassigned
+{
+    public class ReasonReassignedConsts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlnoNo.Salesforce.Account
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class OfferConsts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlnoNo.Salesforce.Contact
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class RelatedContactMasterConsts
+    {
+    }
+}

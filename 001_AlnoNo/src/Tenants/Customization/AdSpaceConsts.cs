@@ -1,0 +1,9 @@
+namespace AlnoNo.Tenants.Customization
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class AdSpaceConsts
+    {
+    }
+}

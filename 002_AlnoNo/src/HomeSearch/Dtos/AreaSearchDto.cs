@@ -1,0 +1,9 @@
+namespace AlnoNo.HomeSearch.Dtos
+{
+    /// <summary>
+    /// Declares no members; instances carry no data.
+    /// </summary>
+    public class AreaSearchDto
+    {
+    }
+}

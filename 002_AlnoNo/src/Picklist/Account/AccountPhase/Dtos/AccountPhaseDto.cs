@@ -1,0 +1,17 @@
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Account.AccountPhase.Dtos
+{
+    /// <summary>
+    /// List row with a non-nullable int Id, so it always names a stored record.
+    /// </summary>
+    public class AccountPhaseDto : EntityDto
+    {
+        public string Name { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsActive { get; set; }
+
+    }
+}

@@ -1,0 +1,24 @@
+#nullable disable
+using Abp.Application.Services.Dto;
+using Abp.AutoMapper;
+using Abp.Runtime.Validation;
+using AlnoNo.Contact;
+
+namespace AlnoNo.Picklist.Contact.EnrollmentStatus.Dtos
+{
+	/// <summary>
+	/// List row that carries Description as well as Name, but not HelpText.
+	/// </summary>
+	public class EnrollmentStatusDto : EntityDto
+    {
+		public string Name { get; set; }
+
+		public string Description { get; set; }
+
+		public bool IsDefault { get; set; }
+
+		public bool IsActive { get; set; }
+
+
+    }
+}

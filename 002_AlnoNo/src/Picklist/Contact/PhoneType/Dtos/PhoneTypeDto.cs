@@ -1,0 +1,24 @@
+#nullable disable
+using Abp.Application.Services.Dto;
+using Abp.AutoMapper;
+using Abp.Runtime.Validation;
+using AlnoNo.Contact;
+
+namespace AlnoNo.Picklist.Contact.PhoneType.Dtos
+{
+	/// <summary>
+	/// Unlike most list shapes here, this one carries Description, but still not HelpText.
+	/// </summary>
+	public class PhoneTypeDto : EntityDto
+    {
+		public string Name { get; set; }
+
+		 public string Description { get; set; }
+
+		public bool IsDefault { get; set; }
+
+		public bool IsActive { get; set; }
+
+
+    }
+}

@@ -1,0 +1,17 @@
+using Abp.Application.Services.Dto;
+using Abp.Runtime.Validation;
+using AlnoNo.Dto;
+
+namespace AlnoNo.Picklist.Contact.RecordType.Dtos
+{
+    /// <summary>
+    /// A class that can be used to send paging and sorting parameters
+    /// </summary>
+    public class GetAllForLookupTableInput : PagedAndSortedResultRequestDto
+    {
+        /// <summary>
+        /// Lookup search text; paging and sorting are inherited.
+        /// </summary>
+        public string Filter { get; set; }
+    }
+}

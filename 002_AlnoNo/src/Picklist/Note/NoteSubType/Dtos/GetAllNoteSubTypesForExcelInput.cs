@@ -1,0 +1,26 @@
+using Abp.Runtime.Validation;
+using AlnoNo.Note;
+
+namespace AlnoNo.Picklist.Note.NoteSubType.Dtos
+{
+    /// <summary>
+    /// A class that can be used to send filtering parameters for GetAllForExcel
+    /// </summary>
+    public class GetAllNoteSubTypesForExcelInput
+    {
+        /// <summary>
+        /// Export filter with no paging, so every matching row is exported.
+        /// </summary>
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        /// <summary>
+        /// Nullable int; null leaves IsDefault unfiltered.
+        /// </summary>
+        public int? IsDefaultFilter { get; set; }
+
+        public int? IsActiveFilter { get; set; }
+
+    }
+}

@@ -1,0 +1,28 @@
+using Abp.Application.Services.Dto;
+using AlnoNo.Picklist;
+using System.ComponentModel.DataAnnotations;
+
+namespace AlnoNo.Picklist.Opportunity.HowTheyHeard.Dtos
+{
+    /// <summary>
+    /// A null Id creates an entry and a set Id edits one.
+    /// </summary>
+    public class CreateOrEditHowTheyHeardDto : EntityDto<int?>
+    {
+
+        [Required]
+        public string Name { get; set; }
+
+        public string Description { get; set; }
+
+        public string HelpText { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        /// <summary>
+        /// Defaults to true, so a new entry starts active.
+        /// </summary>
+        public bool IsActive { get; set; } = true;
+
+    }
+}

@@ -1,0 +1,27 @@
+using Abp.Runtime.Validation;
+using AlnoNo.Core.Shared;
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Opportunity.LoanStatus.Dtos
+{
+    /// <summary>
+    /// A class that can be used to send paging and sorting parameters
+    /// </summary>
+    public class GetAllLoanStatusesInput : PagedAndSortedResultRequestDto
+    {
+        /// <summary>
+        /// Free-text filter combined with the inherited paging and sorting.
+        /// </summary>
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        /// <summary>
+        /// Nullable int; null leaves IsDefault unfiltered.
+        /// </summary>
+        public int? IsDefaultFilter { get; set; }
+
+        public int? IsActiveFilter { get; set; }
+
+    }
+}

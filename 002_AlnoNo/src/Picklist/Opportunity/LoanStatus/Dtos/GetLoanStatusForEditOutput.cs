@@ -1,0 +1,11 @@
+namespace AlnoNo.Picklist.Opportunity.LoanStatus.Dtos
+{
+    /// <summary>
+    /// Edit-form payload for a loan status.
+    /// </summary>
+    public class GetLoanStatusForEditOutput
+    {
+        public CreateOrEditLoanStatusDto LoanStatus { get; set; }
+
+    }
+}

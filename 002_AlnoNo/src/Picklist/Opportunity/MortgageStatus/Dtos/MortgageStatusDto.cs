@@ -1,0 +1,21 @@
+using Abp.Application.Services.Dto;
+using Abp.AutoMapper;
+using Abp.Runtime.Validation;
+using AlnoNo.Opportunity;
+using AlnoNo.Core.Shared;
+
+namespace AlnoNo.Picklist.Opportunity.MortgageStatus.Dtos
+{
+    /// <summary>
+    /// List row for a mortgage status; Description and HelpText are left out.
+    /// </summary>
+    public class MortgageStatusDto : EntityDto
+    {
+        public string Name { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsActive { get; set; }
+
+    }
+}

@@ -1,0 +1,18 @@
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Opportunity.Prequalified.Dtos
+{
+    /// <summary>
+    /// Paged list request whose filters match the export input.
+    /// </summary>
+    public class GetAllPrequalifiedesInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+        public string NameFilter { get; set; }
+        /// <summary>
+        /// Null leaves the default flag out of the filter.
+        /// </summary>
+        public int? IsDefaultFilter { get; set; }
+        public int? IsActiveFilter { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Opportunity.ReasonNotReferred.Dtos
+{
+    /// <summary>
+    /// List row for this reason, without Description and HelpText.
+    /// </summary>
+    public class ReasonNotReferredDto : EntityDto
+    {
+        public string Name { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsActive { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Opportunity.ReasonNotSentToCU.Dtos
+{
+    /// <summary>
+    /// Export input without paging, so the whole filtered set is exported.
+    /// </summary>
+    public class GetAllReasonsNotSentToCUForExcelInput
+    {
+
+        public string Filter { get; set; }
+        public string NameFilter { get; set; }
+        /// <summary>
+        /// Nullable, so leaving it out skips filtering on the default flag.
+        /// </summary>
+        public int? IsDefaultFilter { get; set; }
+
+        public int? IsActiveFilter { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using AlnoNo.Picklist.Mortgage.Dtos;
+using AlnoNo.Picklist.Opportunity.Mortgage.Dtos;
+
+namespace AlnoNo.Picklist.Opportunity.ReasonNotUsingBrokerage.Dtos
+{
+    /// <summary>
+    /// Edit form payload wrapping the create-or-edit DTO for this reason list.
+    /// </summary>
+    public class GetReasonNotUsingBrokerageForEditOutput
+    {
+        public CreateOrEditReasonNotUsingBrokerageDto ReasonNotUsingBrokerage { get; set; }
+
+    }
+}

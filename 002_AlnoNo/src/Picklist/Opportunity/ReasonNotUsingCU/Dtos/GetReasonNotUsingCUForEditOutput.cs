@@ -1,0 +1,13 @@
+using AlnoNo.Picklist.Mortgage.Dtos;
+using AlnoNo.Picklist.Opportunity.Mortgage.Dtos;
+
+namespace AlnoNo.Picklist.Opportunity.ReasonNotUsingCU.Dtos
+{
+    /// <summary>
+    /// Edit form payload wrapping the create-or-edit DTO for this reason list.
+    /// </summary>
+    public class GetReasonNotUsingCUForEditOutput
+    {
+        public CreateOrEditReasonNotUsingCUDto ReasonNotUsingCU { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using AlnoNo.Picklist.Mortgage.Dtos;
+using AlnoNo.Picklist.Opportunity.Mortgage.Dtos;
+
+namespace AlnoNo.Picklist.Opportunity.ReferralSource.Dtos
+{
+    /// <summary>
+    /// Edit form payload wrapping the create-or-edit referral source DTO.
+    /// </summary>
+    public class GetReferralSourceForEditOutput
+    {
+        public CreateOrEditReferralSourceDto ReferralSource { get; set; }
+
+    }
+}

@@ -1,0 +1,30 @@
+using System.ComponentModel.DataAnnotations;
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Storage.Dtos
+{
+    /// <summary>
+    /// Same limits as the task pick lists: 64, 256 and 128 characters.
+    /// </summary>
+    public class CreateOrEditAttachmentTypeDto : EntityDto<long?>
+    {
+
+        /// <summary>
+        /// Rejects null, blank, or names longer than 64 characters.
+        /// </summary>
+        [Required]
+        [StringLength(64, MinimumLength = 1)]
+        public string Name { get; set; }
+
+        [StringLength(256, MinimumLength = 0)]
+        public string Description { get; set; }
+
+        [StringLength(128, MinimumLength = 0)]
+        public string HelpText { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsActive { get; set; }
+
+    }
+}

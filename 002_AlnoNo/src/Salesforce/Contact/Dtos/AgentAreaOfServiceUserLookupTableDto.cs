@@ -1,0 +1,5 @@
+namespace AlnoNo.Salesforce.Contact.Dtos
+{public class AgentAreaOfServiceUserLookupTableDto : AgentAreaOfServiceUserLookupTableDtoBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlnoNo.Salesforce.Contact.Dtos
+{
+    /// <summary>
+    /// Lookup row. The id is a string here.
+    /// </summary>
+    public class RelatedContactMasterAgentMasterLookupTableDto
+    {
+        public string Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

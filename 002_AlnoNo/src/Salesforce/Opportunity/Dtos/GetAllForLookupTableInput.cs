@@ -1,0 +1,9 @@
+namespace AlnoNo.Salesforce.Opportunity.Dtos
+{
+    /// <summary>
+    /// Concrete form with no added members.
+    /// </summary>
+    public class GetAllForLookupTableInput: GetAllForLookupTableInputBase
+    {
+    }
+}

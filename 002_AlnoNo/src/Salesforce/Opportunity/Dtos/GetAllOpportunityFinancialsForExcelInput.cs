@@ -1,0 +1,9 @@
+namespace AlnoNo.Salesforce.Opportunity.Dtos
+{
+    /// <summary>
+    /// Concrete export input with no added members.
+    /// </summary>
+    public class GetAllOpportunityFinancialsForExcelInput : GetAllOpportunityFinancialsForExcelInputBase
+    {
+    }
+}

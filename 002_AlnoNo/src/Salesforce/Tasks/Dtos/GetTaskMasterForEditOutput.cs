@@ -1,0 +1,7 @@
+namespace AlnoNo.Salesforce.Tasks.Dtos
+{
+    public class GetTaskMasterForEditOutput : GetTaskMasterForEditOutputBase
+    {
+
+	}
+}

@@ -1,0 +1,12 @@
+namespace AlnoNo.Salesforce.Tasks.Dtos
+{
+    /// <summary>
+    /// Picker row for task priorities.
+    /// </summary>
+    public abstract class TaskMasterTaskPriorityLookupTableDtoBase
+    {
+		public long Id { get; set; }
+
+		public string DisplayName { get; set; }
+    }
+}

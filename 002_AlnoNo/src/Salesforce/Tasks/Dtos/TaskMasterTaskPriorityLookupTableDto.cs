@@ -1,0 +1,9 @@
+namespace AlnoNo.Salesforce.Tasks.Dtos
+{
+    /// <summary>
+    /// Concrete priority picker row.
+    /// </summary>
+    public class TaskMasterTaskPriorityLookupTableDto : TaskMasterTaskPriorityLookupTableDtoBase
+    {
+	}
+}

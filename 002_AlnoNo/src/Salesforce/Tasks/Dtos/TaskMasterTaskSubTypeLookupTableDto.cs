@@ -1,0 +1,9 @@
+namespace AlnoNo.Salesforce.Tasks.Dtos
+{
+    /// <summary>
+    /// Concrete sub-type picker row.
+    /// </summary>
+    public class TaskMasterTaskSubTypeLookupTableDto : TaskMasterTaskSubTypeLookupTableDtoBase
+    {
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlnoNo.Salesforce.Tasks.Dtos
+{
+    /// <summary>
+    /// Concrete workflow definition picker row.
+    /// </summary>
+    public class TaskMasterWorkflowDefinitionLookupTableDto : TaskMasterWorkflowDefinitionLookupTableDtoBase
+    {
+	}
+}

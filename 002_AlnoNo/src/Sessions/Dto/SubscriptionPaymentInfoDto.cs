@@ -1,0 +1,13 @@
+using AlnoNo.Editions.Dto;
+using AlnoNo.Payments;
+
+namespace AlnoNo.Sessions.Dto
+{
+    /// <summary>
+    /// Decimal keeps money exact: 0.1 + 0.2 gives exactly 0.3 here.
+    /// </summary>
+    public class SubscriptionPaymentInfoDto
+    {
+        public decimal Amount { get; set; }
+    }
+}
