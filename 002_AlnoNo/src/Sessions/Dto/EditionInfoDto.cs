@@ -1,4 +1,3 @@
-using Abp.Application.Editions;
 using Abp.Application.Services.Dto;
 using AlnoNo.Editions.Dto;
 

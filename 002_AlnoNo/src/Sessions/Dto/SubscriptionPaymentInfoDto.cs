@@ -1,5 +1,4 @@
 using AlnoNo.Editions.Dto;
-using AlnoNo.Payments;
 
 namespace AlnoNo.Sessions.Dto
 {

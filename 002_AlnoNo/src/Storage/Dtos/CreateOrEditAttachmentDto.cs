@@ -5,10 +5,10 @@ using System.ComponentModel.DataAnnotations;
 namespace AlnoNo.Storage.Dtos
 {
     /// <summary>
-    /// The Id is nullable so one DTO serves both creating and editing; every link field below is
-    /// optional and may stay null.
+    /// The file fields; the nullable Id and the optional link fields come from
+    /// CreateOrEditAttachmentDtoBase (the generated part).
     /// </summary>
-    public class CreateOrEditAttachmentDto : EntityDto<System.Guid?>
+    public partial class CreateOrEditAttachmentDto
     {
         /// <summary>
         /// Required rejects null, empty and whitespace-only names during validation.
@@ -30,24 +30,5 @@ namespace AlnoNo.Storage.Dtos
         public long? AttachmentOfficeID { get; set; }
 
         public string FilePath { get; set; }
-
-        public long? OpportunityMasterId { get; set; }
-
-        public long? ContactMasterId { get; set; }
-
-        public long? AgentMasterId { get; set; }
-
-        public long? AccountMasterId { get; set; }
-
-        public int? BrokerageId { get; set; }
-
-        public int? SMSHistoryId { get; set; }
-
-        public int? EmailHistoryId { get; set; }
-
-        public long? CaseMasterId { get; set; }
-
-        public long? AttachmentTypeId { get; set; }
-
     }
 }

@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace AlnoNo.Storage.Dtos
 {
-    public class CreateOrEditAttachmentDto : CreateOrEditAttachmentDtoBase, ICustomValidate
+    public partial class CreateOrEditAttachmentDto : CreateOrEditAttachmentDtoBase, ICustomValidate
     {
         /// <summary>
         /// Both checks always run, so one request can collect both errors.

@@ -2,7 +2,7 @@ using System;
 
 namespace AlnoNo.Workflow.Dtos
 {
-    public class RunWorkflowDefinitionDto
+    public partial class RunWorkflowDefinitionDto
     {
         public long InstanceId { get; set; }
         public int InstanceTypeId { get; set; }

@@ -8,7 +8,7 @@ namespace AlnoNo.Workflow.Dtos
     /// Bundles a definition with whichever entity input the run needs, and unused inputs may stay
     /// null.
     /// </summary>
-    public class RunWorkflowDefinitionDto
+    public partial class RunWorkflowDefinitionDto
     {
         public CreateOrEditWorkflowDefinitionDto CreateOrEditWorkflowDefinitionDto { get; set; }
         public GetTaskMasterForViewDto GetTaskMasterForViewDto { get; set; }

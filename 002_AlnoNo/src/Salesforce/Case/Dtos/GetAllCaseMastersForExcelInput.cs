@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Extensions;
 
 namespace AlnoNo.Salesforce.Case.Dtos
 {

@@ -1,7 +1,6 @@
 using Abp.Application.Services.Dto;
 using System;
 using Abp.Runtime.Validation;
-using AlnoNo.Extensions;
 
 namespace AlnoNo.Salesforce.Case.Dtos
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Abp.Application.Services.Dto;
 using Abp.AutoMapper;
-using AlnoNo.Core.Shared.DataVaults.Worksheets;
 
 namespace AlnoNo.Salesforce.Opportunity.Dtos
 {

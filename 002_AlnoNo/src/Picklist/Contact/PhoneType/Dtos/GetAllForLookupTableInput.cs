@@ -1,6 +1,5 @@
 using Abp.Application.Services.Dto;
 using Abp.Runtime.Validation;
-using AlnoNo.Contact;
 
 namespace AlnoNo.Picklist.Contact.PhoneType.Dtos
 {

@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Contact;
 
 namespace AlnoNo.Picklist.Contact.PhoneType.Dtos
 {

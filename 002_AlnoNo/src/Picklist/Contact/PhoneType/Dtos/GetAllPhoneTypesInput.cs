@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Contact;
 using Abp.Application.Services.Dto;
 
 namespace AlnoNo.Picklist.Contact.PhoneType.Dtos

@@ -1,5 +1,4 @@
 #nullable disable
-using AlnoNo.Contact;
 using AlnoNo.Picklist.Contact.PhoneType.Dtos;
 
 namespace AlnoNo.Picklist.Contact.PhoneType.Dtos

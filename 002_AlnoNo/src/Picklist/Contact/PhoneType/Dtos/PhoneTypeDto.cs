@@ -2,7 +2,6 @@
 using Abp.Application.Services.Dto;
 using Abp.AutoMapper;
 using Abp.Runtime.Validation;
-using AlnoNo.Contact;
 
 namespace AlnoNo.Picklist.Contact.PhoneType.Dtos
 {

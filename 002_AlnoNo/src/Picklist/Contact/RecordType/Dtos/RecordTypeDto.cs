@@ -1,7 +1,6 @@
 using Abp.Application.Services.Dto;
 using Abp.AutoMapper;
 using Abp.Runtime.Validation;
-using AlnoNo.Contact;
 using AlnoNo.Dto;
 
 namespace AlnoNo.Picklist.Contact.RecordType.Dtos

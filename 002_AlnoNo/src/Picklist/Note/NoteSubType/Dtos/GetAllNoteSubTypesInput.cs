@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Note;
 using Abp.Application.Services.Dto;
 
 namespace AlnoNo.Picklist.Note.NoteSubType.Dtos

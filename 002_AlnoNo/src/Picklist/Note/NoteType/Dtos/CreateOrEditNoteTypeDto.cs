@@ -1,5 +1,4 @@
 using Abp.Application.Services.Dto;
-using AlnoNo.Note;
 using System.ComponentModel.DataAnnotations;
 
 namespace AlnoNo.Picklist.Note.NoteType.Dtos

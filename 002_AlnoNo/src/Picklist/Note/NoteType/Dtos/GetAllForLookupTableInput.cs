@@ -1,6 +1,5 @@
 using Abp.Application.Services.Dto;
 using Abp.Runtime.Validation;
-using AlnoNo.Note;
 
 namespace AlnoNo.Picklist.Note.NoteType.Dtos
 {

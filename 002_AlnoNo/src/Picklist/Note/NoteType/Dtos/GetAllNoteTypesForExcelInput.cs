@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Note;
 
 namespace AlnoNo.Picklist.Note.NoteType.Dtos
 {

@@ -1,7 +1,6 @@
 using Abp.Application.Services.Dto;
 using Abp.AutoMapper;
 using Abp.Runtime.Validation;
-using AlnoNo.Note;
 
 namespace AlnoNo.Picklist.Note.NoteType.Dtos
 {

@@ -1,5 +1,4 @@
 using Abp.Application.Services.Dto;
-using AlnoNo.Opportunity;
 using System.ComponentModel.DataAnnotations;
 
 namespace AlnoNo.Picklist.Opportunity.ApplyRebateAs.Dtos

@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Opportunity;
 
 namespace AlnoNo.Picklist.Opportunity.ApplyRebateAs.Dtos
 {

@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Opportunity;
 using Abp.Application.Services.Dto;
 
 namespace AlnoNo.Picklist.Opportunity.ApplyRebateAs.Dtos

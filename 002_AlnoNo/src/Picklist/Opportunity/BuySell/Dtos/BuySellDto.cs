@@ -2,7 +2,6 @@
 using Abp.Application.Services.Dto;
 using Abp.AutoMapper;
 using Abp.Runtime.Validation;
-using AlnoNo.Opportunity;
 
 namespace AlnoNo.Picklist.Opportunity.BuySell.Dtos
 {

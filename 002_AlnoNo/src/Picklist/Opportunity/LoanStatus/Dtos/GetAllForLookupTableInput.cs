@@ -1,6 +1,5 @@
 using Abp.Application.Services.Dto;
 using Abp.Runtime.Validation;
-using AlnoNo.Core.Shared;
 
 namespace AlnoNo.Picklist.Opportunity.LoanStatus.Dtos
 {

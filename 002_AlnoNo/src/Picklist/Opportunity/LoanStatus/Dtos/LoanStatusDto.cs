@@ -1,8 +1,6 @@
 using Abp.Application.Services.Dto;
 using Abp.AutoMapper;
 using Abp.Runtime.Validation;
-using AlnoNo.Opportunity;
-using AlnoNo.Core.Shared;
 
 namespace AlnoNo.Picklist.Opportunity.LoanStatus.Dtos
 {

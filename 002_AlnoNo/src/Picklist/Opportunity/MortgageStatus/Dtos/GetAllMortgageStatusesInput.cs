@@ -1,5 +1,4 @@
 using Abp.Runtime.Validation;
-using AlnoNo.Core.Shared;
 using Abp.Application.Services.Dto;
 
 namespace AlnoNo.Picklist.Opportunity.MortgageStatus.Dtos

@@ -1,4 +1,3 @@
-using AlnoNo.Picklist.Opportunity.Mortgage.Dtos;
 
 namespace AlnoNo.Picklist.Opportunity.Prequalified.Dtos
 {

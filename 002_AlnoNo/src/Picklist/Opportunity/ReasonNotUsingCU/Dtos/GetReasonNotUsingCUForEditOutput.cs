@@ -1,5 +1,3 @@
-using AlnoNo.Picklist.Mortgage.Dtos;
-using AlnoNo.Picklist.Opportunity.Mortgage.Dtos;
 
 namespace AlnoNo.Picklist.Opportunity.ReasonNotUsingCU.Dtos
 {

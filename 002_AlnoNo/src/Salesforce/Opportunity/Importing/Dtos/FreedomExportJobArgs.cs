@@ -1,7 +1,6 @@
 using System;
 using Abp;
 using Abp.BackgroundJobs;
-using Abp.Authorization.Users;
 
 namespace AlnoNo.Salesforce.Opportunity.Importing.Dtos
 {

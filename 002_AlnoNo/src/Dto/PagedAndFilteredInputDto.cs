@@ -1,0 +1,7 @@
+namespace AlnoNo.Dto
+{
+    public class PagedAndFilteredInputDto : PagedInputDto
+    {
+        public string Filter { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Dto
+{
+    public class PagedInputDto : PagedResultRequestDto
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Case.CasePriority.Dtos
+{
+    public class GetCasePriorityForEditOutput
+    {
+        public CreateOrEditCasePriorityDto CasePriority { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Case.CasePriority.Dtos
+{
+    public class GetCasePriorityForViewDto
+    {
+        public CasePriorityDto CasePriority { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlnoNo.Picklist.Case.CaseReason.Dtos
+{
+    public class GetAllCaseReasonsForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int? IsDefaultFilter { get; set; }
+
+        public int? IsActiveFilter { get; set; }
+    }
+}

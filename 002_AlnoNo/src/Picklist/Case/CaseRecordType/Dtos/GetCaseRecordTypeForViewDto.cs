@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Case.CaseRecordType.Dtos
+{
+    public class GetCaseRecordTypeForViewDto
+    {
+        public CaseRecordTypeDto CaseRecordType { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlnoNo.Picklist.Case.CaseResolution.Dtos
+{
+    public class GetAllCaseResolutionsForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int? IsDefaultFilter { get; set; }
+
+        public int? IsActiveFilter { get; set; }
+    }
+}

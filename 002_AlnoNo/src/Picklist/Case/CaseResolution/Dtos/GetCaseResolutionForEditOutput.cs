@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Case.CaseResolution.Dtos
+{
+    public class GetCaseResolutionForEditOutput
+    {
+        public CreateOrEditCaseResolutionDto CaseResolution { get; set; }
+    }
+}

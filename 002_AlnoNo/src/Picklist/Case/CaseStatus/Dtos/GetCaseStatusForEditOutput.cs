@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Case.CaseStatus.Dtos
+{
+    public class GetCaseStatusForEditOutput
+    {
+        public CreateOrEditCaseStatusDto CaseStatus { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Contact.AgentCertification.Dtos
+{
+    public class GetAgentCertificationForViewDto
+    {
+        public AgentCertificationDto AgentCertification { get; set; }
+    }
+}

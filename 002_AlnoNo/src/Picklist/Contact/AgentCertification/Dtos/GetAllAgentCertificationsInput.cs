@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Contact.AgentCertification.Dtos
+{
+    public class GetAllAgentCertificationsInput : PagedAndSortedResultRequestDto
+    {
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+        public int? IsDefaultFilter { get; set; }
+
+        public int? IsActiveFilter { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Abp.Application.Services.Dto;
+
+namespace AlnoNo.Picklist.Contact.AgentClassification.Dtos
+{
+    public class AgentClassificationDto : EntityDto
+    {
+        public string Name { get; set; }
+
+        public string Description { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsActive { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Contact.AgentCommissionSplit.Dtos
+{
+    public class GetAgentCommissionSplitForEditOutput
+    {
+        public CreateOrEditAgentCommissionSplitDto AgentCommissionSplit { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Contact.AgentCommissionSplit.Dtos
+{
+    public class GetAgentCommissionSplitForViewDto
+    {
+        public AgentCommissionSplitDto AgentCommissionSplit { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Contact.ContactStatus.Dtos
+{
+    public class GetContactStatusForViewDto
+    {
+        public ContactStatusDto ContactStatus { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Contact.EnrollmentStatus.Dtos
+{
+    public class GetEnrollmentStatusForEditOutput
+    {
+        public CreateOrEditEnrollmentStatusDto EnrollmentStatus { get; set; }
+    }
+}

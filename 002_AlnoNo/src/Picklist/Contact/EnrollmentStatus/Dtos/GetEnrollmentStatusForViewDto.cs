@@ -1,0 +1,7 @@
+namespace AlnoNo.Picklist.Contact.EnrollmentStatus.Dtos
+{
+    public class GetEnrollmentStatusForViewDto
+    {
+        public EnrollmentStatusDto EnrollmentStatus { get; set; }
+    }
+}
