@@ -94,9 +94,9 @@ namespace AlnoNo.Api
             var (token, encrypted) = NewToken();
             _seed.Tokens[token] = user.Id;
             var returnUrl = input.ReturnUrl;
-            if (input.SingleSignIn && !string.IsNullOrEmpty(returnUrl))
+            if (input.SingleSignIn)
             {
-                returnUrl += (returnUrl.Contains('?') ? "&" : "?") + "accessToken=" + Uri.EscapeDataString(token) + "&userId=" + user.Id;
+                returnUrl = returnUrl + (returnUrl?.Contains('?') == true ? "&" : "?") + "accessToken=" + Uri.EscapeDataString(token) + "&userId=" + user.Id;
             }
 
             return new { AccessToken = token, EncryptedAccessToken = encrypted, ExpireInSeconds = 86400, UserId = user.Id, ReturnUrl = returnUrl };

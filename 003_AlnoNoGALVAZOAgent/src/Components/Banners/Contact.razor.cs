@@ -1,12 +1,10 @@
 using System.Net.Http;
 using System.Net.Http.Json;
 using Abp.Web.Models;
-using AlnoNo.Agents.SalesforceConfig;
 using AlnoNo.GALVAZO.Agent.Components.Forms;
 using AlnoNo.GALVAZO.Agent.Core.Dependency;
 using AlnoNo.GALVAZO.Agent.Models;
 using AlnoNo.GALVAZO.Agent.Services.Storage.Interfaces;
-using AlnoNo.Newsletter;
 using AlnoNo.Salesforce.Contact.Dtos;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;

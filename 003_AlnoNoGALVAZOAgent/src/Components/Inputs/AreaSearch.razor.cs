@@ -8,7 +8,7 @@ using AlnoNo.HomeSearch;
 using AlnoNo.GALVAZO.Agent.Core.Dependency;
 using AlnoNo.GALVAZO.Agent.Core.Threading;
 using AlnoNo.GALVAZO.Agent.Services.Storage.Interfaces;
-using ZentaRex.Application.Shared.ZentaRex.Dto;
+using HomeJunction.Application.Shared.HomeJunction.Dto;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;

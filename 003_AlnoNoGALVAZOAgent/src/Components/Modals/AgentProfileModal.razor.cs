@@ -11,7 +11,6 @@ using AlnoNo.GALVAZO.Agent.Components.Shared;
 using AlnoNo.GALVAZO.Agent.Core.Dependency;
 using AlnoNo.GALVAZO.Agent.Services.Storage.Interfaces;
 using AlnoNo.GALVAZO.Agent.Shared;
-using AlnoNo.GALVAZO.Agent.Web.Core;
 using AlnoNo.Salesforce.Contact;
 using AlnoNo.Salesforce.Contact.Dtos;
 using HomeJunction.Application.Shared.HomeJunction.Dto;

@@ -1,7 +1,7 @@
 using Abp.Extensions;
 using BlazorBootstrap;
 using AlnoNo.GALVAZO.Agent.Services.Storage.Interfaces;
-using ZentaRex.Application.Shared.ZentaRex.Dto;
+using HomeJunction.Application.Shared.HomeJunction.Dto;
 using Microsoft.AspNetCore.Components;
 
 namespace AlnoNo.GALVAZO.Agent.Components.Shared;

@@ -4,7 +4,6 @@ using AlnoNo.HomeSearch;
 using AlnoNo.HomeSearch.Dtos;
 using AlnoNo.GALVAZO.Agent.Core.Dependency;
 using AlnoNo.GALVAZO.Agent.Services.Storage.Interfaces;
-using AlnoNo.GALVAZO.Agent.Utils;
 
 using HomeJunction.Application.Shared.HomeJunction;
 using HomeJunction.Application.Shared.HomeJunction.Dto;
