@@ -1,9 +1,12 @@
 using System;
 using System.Linq;
-using Abp;
 using Abp.Dependency;
 using AlnoNo.Api;
-using AlnoNo.Application.Client;
+using AlnoNo.GALVAZO.Agent;
+using Bunit;
+using Microsoft.Extensions.Configuration;
+using System.Collections.Generic;
+using System.Threading.Tasks;
 using AlnoNo.ApiClient;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
@@ -18,7 +21,6 @@ namespace AlnoNo.Tests
     public class ApiFixture : IDisposable
     {
         private readonly WebApplication _server;
-        private readonly AbpBootstrapper _bootstrapper;
 
         public ApiFixture()
         {
@@ -27,8 +29,7 @@ namespace AlnoNo.Tests
             BaseUrl = _server.Urls.First() + "/";
             Seed = _server.Services.GetRequiredService<SeedData>();
 
-            _bootstrapper = AbpBootstrapper.Create<AlnoNoApplicationClientModule>();
-            _bootstrapper.Initialize();
+            Startup.InitializeAbp();
             IocManager.Instance.Resolve<AbpApiClient>().BaseUrl = BaseUrl;
         }
 
@@ -36,9 +37,26 @@ namespace AlnoNo.Tests
 
         public SeedData Seed { get; }
 
+        /// <summary>
+        /// A bUnit context joined as Program.cs joins the site, on the host name given (an agent's subdomain or
+        /// none); JS interop answers loosely, so the calls to the page scripts are recorded.
+        /// </summary>
+        public async Task<BunitContext> SiteAsync(string host = "localhost")
+        {
+            var context = new BunitContext();
+            context.JSInterop.Mode = JSRuntimeMode.Loose;
+            Startup.ConfigureServices(context.Services);
+            var settings = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
+            {
+                ["ApiUrl"] = BaseUrl, ["SearchSiteUrl"] = BaseUrl, ["ContactWebhookUrl"] = BaseUrl + "contact", ["Tenant:Name"] = "Default", ["Tenant:Id"] = "1"
+            }).Build();
+            context.Services.AddSingleton<IConfiguration>(settings);
+            await Startup.InitializeAsync(context.Services, settings, $"http://{host}/");
+            return context;
+        }
+
         public void Dispose()
         {
-            _bootstrapper.Dispose();
             _server.StopAsync().GetAwaiter().GetResult();
         }
     }
