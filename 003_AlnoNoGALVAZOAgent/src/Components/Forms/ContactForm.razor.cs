@@ -3,6 +3,7 @@ using AlnoNo.Salesforce.Contact.Dtos;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.Extensions.Configuration;
 using System.Linq.Expressions;
 using System.Net.Http.Json;
 using System.Text.Json;
@@ -21,6 +22,8 @@ public class ContactForm : ComponentBase
     private IDataTransferService DataTransferService { get; set; } = default!;
     [Inject]
     private NavigationManager NavigationManager { get; set; } = default!;
+    [Inject]
+    private IConfiguration Configuration { get; set; } = default!;
     public Models.ContactFormModel ContactFormModel { get; set; } = new Models.ContactFormModel();
     protected override void OnInitialized()
     {
@@ -33,7 +36,7 @@ public class ContactForm : ComponentBase
     private async Task FormSubmitted(EditContext editContext)
     {
         var req = new HttpClient();
-        HttpResponseMessage? results = await req.PostAsJsonAsync("https://webhook.site/00000000-0000-0000-0000-000000000000", ContactFormModel);
+        HttpResponseMessage? results = await req.PostAsJsonAsync(Configuration["ContactWebhookUrl"], ContactFormModel);
 
         // A failed status leaves the form on screen with its entered values, so the visitor can
         // submit again.
