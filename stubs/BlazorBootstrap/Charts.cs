@@ -62,7 +62,7 @@ public abstract class ChartBase : ComponentBase
         var slot = (W - Left - Right) / count;
         double Y(double v) => Top + (H - Top - Bottom) * (1 - (v - min) / (max - min));
 
-        var svg = new StringBuilder($"<svg viewBox=\"0 0 {N(W)} {N(H)}\" width=\"100%\" height=\"100%\" preserveAspectRatio=\"none\" role=\"img\">");
+        var svg = new StringBuilder($"<svg viewBox=\"0 0 {N(W)} {N(H)}\" width=\"100%\" height=\"100%\" role=\"img\">");
         var title = Options?.Plugins.Title;
         if (title?.Display == true)
         {

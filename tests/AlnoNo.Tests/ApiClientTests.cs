@@ -21,6 +21,13 @@ namespace AlnoNo.Tests
     [Collection("api")]
     public class ApiClientTests
     {
+        private readonly ApiFixture _api;
+
+        public ApiClientTests(ApiFixture api)
+        {
+            _api = api;
+        }
+
         private static T Resolve<T>() => IocManager.Instance.Resolve<T>();
 
         [Fact]
@@ -65,13 +72,7 @@ namespace AlnoNo.Tests
             var refused = await Assert.ThrowsAsync<UserFriendlyException>(() => favorites.GetAll(new GetAllFavoritesInput { MaxResultCount = 10 }));
             Assert.Contains("did not login", refused.Message);
 
-            var email = $"client-{Guid.NewGuid():N}@example.com";
-            await Resolve<IAccountAppService>().Register(new RegisterInput
-            {
-                Name = "Ann", Surname = "Lee", UserName = email, EmailAddress = email, Password = "Secret123!",
-                CreateMembersDto = new CreateMembersDto { ContactMaster = new CreateOrEditContactMasterDto { Email = email, FirstName = "Ann" } }
-            });
-            await tokens.LoginAsync(new AbpAuthenticateModel { UserNameOrEmailAddress = email, Password = "Secret123!" });
+            var email = await _api.SignInNewUserAsync();
             try
             {
                 Assert.True(tokens.IsUserLoggedIn);

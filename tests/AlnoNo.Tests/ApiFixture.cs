@@ -8,6 +8,11 @@ using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using AlnoNo.ApiClient;
+using AlnoNo.ApiClient.Models;
+using AlnoNo.Authorization.Accounts;
+using AlnoNo.Authorization.Accounts.Dto;
+using AlnoNo.Members.Dtos;
+using AlnoNo.Salesforce.Contact.Dtos;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
@@ -53,6 +58,19 @@ namespace AlnoNo.Tests
             context.Services.AddSingleton<IConfiguration>(settings);
             await Startup.InitializeAsync(context.Services, settings, $"http://{host}/");
             return context;
+        }
+
+        /// <summary>Registers a new user through the API and signs the access token manager in as that user.</summary>
+        public async Task<string> SignInNewUserAsync()
+        {
+            var email = $"user-{Guid.NewGuid():N}@example.com";
+            await IocManager.Instance.Resolve<IAccountAppService>().Register(new RegisterInput
+            {
+                Name = "Ann", Surname = "Lee", UserName = email, EmailAddress = email, Password = "Secret123!",
+                CreateMembersDto = new CreateMembersDto { ContactMaster = new CreateOrEditContactMasterDto { Email = email, FirstName = "Ann" } }
+            });
+            await IocManager.Instance.Resolve<IAccessTokenManager>().LoginAsync(new AbpAuthenticateModel { UserNameOrEmailAddress = email, Password = "Secret123!" });
+            return email;
         }
 
         public void Dispose()
