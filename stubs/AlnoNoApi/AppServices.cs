@@ -211,7 +211,7 @@ namespace AlnoNo.Api
 
         private MLSListingDto Listing(ListingRecord listing) => new()
         {
-            Id = listing.Id, MLSId = listing.Id, Status = "Active", ListPrice = listing.ListPrice, Beds = listing.Beds, Size = listing.Size,
+            Id = listing.Id, MLSId = listing.Id, Status = "Active", ListPrice = listing.ListPrice, Beds = listing.Beds, Size = listing.Size, Images = Array.Empty<string>(),
             Baths = new MLSBathsDto { Total = (long)Math.Ceiling(listing.Baths), Full = (long)listing.Baths },
             Address = new MLSAddressDto { DeliveryLine = listing.Street, Street = listing.Street, City = listing.City, State = listing.State, Zip = listing.Zip },
             Coordinate = new MLSCoordinateDto { Latitude = listing.Lat, Longitude = listing.Lng },

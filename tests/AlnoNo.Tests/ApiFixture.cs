@@ -44,12 +44,15 @@ namespace AlnoNo.Tests
 
         /// <summary>
         /// A bUnit context joined as Program.cs joins the site, on the host name given (an agent's subdomain or
-        /// none); JS interop answers loosely, so the calls to the page scripts are recorded.
+        /// none); JS interop answers loosely, so the calls to the page scripts are recorded, and <paramref name="js"/>
+        /// may set up answers (the browser's stored session) before the start-up reads them.
         /// </summary>
-        public async Task<BunitContext> SiteAsync(string host = "localhost")
+        public async Task<BunitContext> SiteAsync(string host = "localhost", Action<BunitJSInterop> js = null)
         {
+            BunitContext.DefaultWaitTimeout = TimeSpan.FromSeconds(10);
             var context = new BunitContext();
             context.JSInterop.Mode = JSRuntimeMode.Loose;
+            js?.Invoke(context.JSInterop);
             Startup.ConfigureServices(context.Services);
             var settings = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
             {

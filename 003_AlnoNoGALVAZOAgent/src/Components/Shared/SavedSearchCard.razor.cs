@@ -159,7 +159,7 @@ namespace AlnoNo.GALVAZO.Agent.Components.Shared
             await FavoritesAppService.Delete(new EntityDto<Guid>(input));
             // After the delete the page goes to Profile rather than updating this card, so the
             // list is rebuilt without the removed search.
-            NavigationManager.NavigateTo("Profile", false);
+            NavigationManager.NavigateTo("Profile", true);
         }
         protected async Task OpenSearch(string url)
         {
