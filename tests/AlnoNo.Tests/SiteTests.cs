@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 using AlnoNo.GALVAZO.Agent.Pages;
 using Bunit;
@@ -29,6 +30,20 @@ namespace AlnoNo.Tests
             var page = company.Render<Home>();
             page.WaitForAssertion(() => Assert.Contains("Let us help you buy or sell your home.", page.Markup));
             Assert.DoesNotContain("Hi, I", page.Markup);
+        }
+
+        [Fact]
+        public async Task The_home_search_opens_the_search_site_for_the_area_with_the_agents_code()
+        {
+            await using var jane = await _api.SiteAsync("jane.localhost");
+            var home = jane.Render<Home>();
+            home.WaitForElement("#home-search input").Input("spr");
+
+            home.WaitForElement("#home-search li").Click();
+
+            home.WaitForAssertion(() => Assert.Contains("open", jane.JSInterop.Invocations.Select(i => i.Identifier)));
+            var open = jane.JSInterop.VerifyInvoke("open");
+            Assert.Equal(new object[] { _api.BaseUrl + "677/Springfield-IL/?agentCode=jane", "_blank" }, open.Arguments);
         }
     }
 }
