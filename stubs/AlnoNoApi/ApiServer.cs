@@ -43,10 +43,10 @@ namespace AlnoNo.Api
                 "text/html"));
             app.MapPost("contact", async (HttpRequest request) =>
             {
-                var body = await new StreamReader(request.Body).ReadToEndAsync();
+                var post = await Body<JToken>(request);
                 lock (seed)
                 {
-                    seed.ContactPosts.Add(JToken.Parse(body));
+                    seed.ContactPosts.Add(post);
                 }
 
                 return Results.Ok();

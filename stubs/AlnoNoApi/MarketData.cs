@@ -36,8 +36,9 @@ namespace AlnoNo.Api
         {
             var address = FindAddress(deliveryLine, city, state, zip)
                 ?? throw new UserFriendlyException("No valuation is available for this address.");
+            var since = Today.AddYears(-1);
             var pricesPerFoot = _seed.Sales
-                .Where(s => s.Zip == address.Zip && s.SaleDate > Today.AddYears(-1))
+                .Where(s => s.Zip == address.Zip && s.SaleDate > since)
                 .Select(s => s.SalePrice / s.Size).OrderBy(p => p).ToList();
             if (pricesPerFoot.Count == 0)
             {
