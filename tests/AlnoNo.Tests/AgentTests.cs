@@ -1,11 +1,13 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Abp.Dependency;
 using AlnoNo.GALVAZO.Agent.Components.Forms;
 using AlnoNo.GALVAZO.Agent.Components.Shared;
 using AlnoNo.GALVAZO.Agent.Pages;
 using AlnoNo.GALVAZO.Agent.Services.Storage.Interfaces;
 using AlnoNo.HomeSearch.Dtos;
+using AlnoNo.Salesforce.Contact;
 using Bunit;
 using HomeJunction.Application.Shared.HomeJunction.Dto;
 using Microsoft.Extensions.DependencyInjection;
@@ -81,6 +83,19 @@ namespace AlnoNo.Tests
             Assert.Equal("Ann", (string)post["firstName"]);
             Assert.Equal("ann@example.com", (string)post["emailAddress"]);
             Assert.Equal("corporate", (string)post["source"]);
+            Assert.Equal("", (string)post["agent"]);
+
+            var jane = _api.Seed.Agents.Single(a => a.SubDomain == "jane");
+            var janeView = await IocManager.Instance.Resolve<IAgentMastersAppService>().GetAgentMasterForViewPublic(jane.Id);
+            var agentForm = site.Render<ContactForm>(ps => ps.Add(p => p.Agent, janeView));
+            foreach (var (field, value) in new[] { ("#firstName", "Cal"), ("#lastName", "Moss"), ("#phone", "2175550142"), ("#email", "cal@mail.example") })
+            {
+                agentForm.Find(field).Change(value);
+            }
+            agentForm.Find("form").Submit();
+
+            agentForm.WaitForAssertion(() => Assert.Equal(posts + 2, _api.Seed.ContactPosts.Count));
+            Assert.Equal(jane.Email, (string)_api.Seed.ContactPosts.Last()["agent"]);
         }
 
         [Fact]

@@ -30,8 +30,8 @@ public class ContactForm : ComponentBase
         // Agent is read only here, so a change to the parameter after the first render does not
         // update Source or Agent in the posted model.
         ContactFormModel.Source = Agent is null ? "corporate" : "agent";
-        // The corporate form sends an empty string, while an agent with no AgentMaster sends null.
-        ContactFormModel.Agent = Agent is null ? "" : Agent.AgentMaster?.Email;
+        // The corporate form sends an empty string, an agent's form the agent's e-mail.
+        ContactFormModel.Agent = Agent is null ? "" : Agent.Email;
     }
     private async Task FormSubmitted(EditContext editContext)
     {
