@@ -4,6 +4,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using Abp.Dependency;
 using AlnoNo.ApiClient;
+using AlnoNo.Authorization.Accounts;
+using AlnoNo.Authorization.Accounts.Dto;
 using AlnoNo.GALVAZO.Agent.Models;
 using AlnoNo.GALVAZO.Agent.Pages;
 using AlnoNo.GALVAZO.Agent.Pages.Account;
@@ -40,11 +42,9 @@ namespace AlnoNo.Tests
             return login;
         }
 
-        [Fact]
-        public async Task Register_then_log_in_hands_off_and_the_restarted_site_shows_the_profile_with_the_agent()
+        /// <summary>Passes the e-mail check and fills in the registration form, ready to submit.</summary>
+        private static IRenderedComponent<Register> FillRegistration(BunitContext site, string email)
         {
-            var email = $"reg-{Guid.NewGuid():N}@example.com";
-            await using var site = await _api.SiteAsync("jane.localhost");
             var register = site.Render<Register>();
             register.Find("input[name=emailAddress]").Change(email);
             register.Find("form").Submit();
@@ -55,6 +55,15 @@ namespace AlnoNo.Tests
             register.Find("input[name=BuySellId][value='1']").Change("1");
             register.WaitForElement("input[name=BuySellId][value='5']").Change("5");
             register.WaitForElement("input[name=PreQualId][value='2']").Change("2");
+            return register;
+        }
+
+        [Fact]
+        public async Task Register_then_log_in_hands_off_and_the_restarted_site_shows_the_profile_with_the_agent()
+        {
+            var email = $"reg-{Guid.NewGuid():N}@example.com";
+            await using var site = await _api.SiteAsync("jane.localhost");
+            var register = FillRegistration(site, email);
             register.Find("form").Submit();
             register.WaitForAssertion(() => Assert.EndsWith("/Login", Navigation(site).Uri));
 
@@ -77,6 +86,22 @@ namespace AlnoNo.Tests
             {
                 _tokens.Logout();
             }
+        }
+
+        [Fact]
+        public async Task A_registration_the_server_refuses_unblocks_the_card()
+        {
+            var email = $"reg-{Guid.NewGuid():N}@example.com";
+            await using var site = await _api.SiteAsync();
+            var register = FillRegistration(site, email);
+            // The same address is registered meanwhile, e.g. in another tab.
+            await IocManager.Instance.Resolve<IAccountAppService>().Register(new RegisterInput { Name = "Ann", Surname = "Lee", UserName = email, EmailAddress = email, Password = "Secret123!" });
+
+            register.Find("form").Submit();
+
+            Assert.Contains("already registered", (await site.Renderer.UnhandledException.WaitAsync(TimeSpan.FromSeconds(10))).Message);
+            Assert.Equal("#registerCard", site.JSInterop.VerifyInvoke("UserDialogs.unblock").Arguments[0]);
+            Assert.Equal("http://localhost/", Navigation(site).Uri);
         }
 
         [Fact]
@@ -145,7 +170,16 @@ namespace AlnoNo.Tests
 
                 // The page is loaded again, so the list is read anew.
                 Assert.Contains(Navigation(site).History, h => h.Uri == "Profile" && h.Options.ForceLoad);
-                Assert.Equal(new[] { "Property" }, _api.Seed.Favorites.Where(f => f.UserId == _tokens.AuthenticateResult.UserId).Select(f => f.Type));
+                string[] Saved() => _api.Seed.Favorites.Where(f => f.UserId == _tokens.AuthenticateResult.UserId).Select(f => f.Type).ToArray();
+                Assert.Equal(new[] { "Property" }, Saved());
+
+                // The heart removes the property; opening the listing re-renders the page, and the heart stays off.
+                await profile.Find(".heart").ClickAsync(new MouseEventArgs());
+                Assert.Empty(Saved());
+                await profile.Find(".heart-container ~ .card-body").ClickAsync(new MouseEventArgs());
+                Assert.DoesNotContain("active", profile.Find(".heart").ClassName);
+                await profile.Find(".heart").ClickAsync(new MouseEventArgs());
+                Assert.Equal(new[] { "Property" }, Saved());
             }
             finally
             {
@@ -163,7 +197,10 @@ namespace AlnoNo.Tests
 
             Assert.False(_tokens.IsUserLoggedIn);
             Assert.Contains(site.JSInterop.Invocations["localStorage.removeItem"], i => (string)i.Arguments[0] == "CurrentSession.TokenInfo");
-            Assert.Contains(Navigation(site).History, h => h.Uri == _api.BaseUrl + "Account/Logout?returnUrl=http%3a%2f%2flocalhost%2fLogin");
+            // The search site's logout ends the shared sign-in and sends the browser on to Login.
+            Assert.Equal(_api.BaseUrl + "Account/Logout?returnUrl=http%3a%2f%2flocalhost%2fLogin", Navigation(site).Uri);
+
+            site.Render<Logout>();
             Assert.EndsWith("/Login", Navigation(site).Uri);
         }
     }

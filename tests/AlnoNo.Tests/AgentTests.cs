@@ -45,6 +45,32 @@ namespace AlnoNo.Tests
         }
 
         [Fact]
+        public async Task A_route_area_that_matches_nothing_leaves_the_search_page_working()
+        {
+            await using var site = await _api.SiteAsync();
+
+            var agents = site.Render<Agents>(ps => ps.Add(p => p.Type, "city").Add(p => p.State, "IL").Add(p => p.Area, "Nowhere"));
+            site.Render<MarketTrends>(ps => ps.Add(p => p.Type, "city").Add(p => p.State, "IL").Add(p => p.Area, "Nowhere"));
+
+            await Task.WhenAny(site.Renderer.UnhandledException, Task.Delay(2000));
+            Assert.False(site.Renderer.UnhandledException.IsCompleted);
+            Assert.Contains("Work with America", agents.Markup);
+        }
+
+        [Fact]
+        public async Task Text_cut_below_three_characters_drops_the_pending_suggestions()
+        {
+            await using var site = await _api.SiteAsync();
+            var page = site.Render<Agents>();
+
+            page.Find("input").Input("spr");
+            page.Find("input").Input("sp");
+            await Task.Delay(1000);
+
+            Assert.Empty(page.FindAll("li"));
+        }
+
+        [Fact]
         public async Task The_profile_modal_lists_the_cities_served_and_draws_each_zip()
         {
             await using var site = await _api.SiteAsync();

@@ -65,16 +65,17 @@ namespace AlnoNo.Tests
         }
 
         [Fact]
-        public async Task A_tile_shows_the_change_against_the_current_value()
+        public async Task A_tile_shows_the_change_against_the_previous_value()
         {
             await using var site = await _api.SiteAsync();
             string Tile(double current, double previous) =>
                 site.Render<TrendComponent>(ps => ps.Add(p => p.TrendData, new Stat { current = current, previous = previous })).Find("p:last-child").InnerHtml;
 
-            Assert.Equal("<i class=\"fa-solid fa-circle-up fa-xs text-success\"></i> 25%", Tile(200, 150));
-            Assert.Equal("<i class=\"fa-solid fa-circle-down fa-xs text-danger\"></i> 33%", Tile(150, 200));
-            Assert.EndsWith("> 12%", Tile(200, 175));
-            Assert.Equal("<i class=\"fa-solid fa-circle-minus fa-xs text-secondary\"></i> 0%", Tile(0, 100));
+            Assert.Equal("<i class=\"fa-solid fa-circle-up fa-xs text-success\"></i> 33%", Tile(200, 150));
+            Assert.Equal("<i class=\"fa-solid fa-circle-down fa-xs text-danger\"></i> 50%", Tile(100, 200));
+            Assert.EndsWith("> 12%", Tile(225, 200));
+            Assert.Equal("<i class=\"fa-solid fa-circle-down fa-xs text-danger\"></i> 100%", Tile(0, 100));
+            Assert.Equal("<i class=\"fa-solid fa-circle-minus fa-xs text-secondary\"></i> 0%", Tile(100, 0));
         }
 
         [Fact]

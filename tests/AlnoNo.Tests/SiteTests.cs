@@ -44,6 +44,8 @@ namespace AlnoNo.Tests
             home.WaitForAssertion(() => Assert.Contains("open", jane.JSInterop.Invocations.Select(i => i.Identifier)));
             var open = jane.JSInterop.VerifyInvoke("open");
             Assert.Equal(new object[] { _api.BaseUrl + "677/Springfield-IL/?agentCode=jane", "_blank" }, open.Arguments);
+            // The browser cannot serialise the window that open returns, so it must not be read back.
+            Assert.True(open.IsVoidResultInvocation);
         }
     }
 }

@@ -87,7 +87,8 @@ namespace AlnoNo.GALVAZO.Agent.Pages
                             async () => await _homeSearchAppService.GetSearchArea(Area, State, Type),
                             result =>
                             {
-                                SelectedItem = result.Areas.First();
+                                // With no match, SelectedItem stays null and the introduction shows.
+                                SelectedItem = result.Areas.FirstOrDefault();
                                 return Task.CompletedTask;
                             }
                         );
@@ -105,7 +106,10 @@ namespace AlnoNo.GALVAZO.Agent.Pages
                     DataTransferService.SearchAreas = null;
                 }
 
-                await UpdateAgentSearch();
+                if (SelectedItem != null)
+                {
+                    await UpdateAgentSearch();
+                }
             }
         }
 
@@ -139,7 +143,12 @@ namespace AlnoNo.GALVAZO.Agent.Pages
                     async () => await _agentMastersAppService.GetAllByZipCodePublic(new GetAllAgentsByZipCodeInput { AreaIds = new[] { SelectedItem.Id }, AgentOrganizationUnitIdFilter = 9, ContactStatusIdFilter = new int?[] { 1 }, MaxResultCount = 1000 }),
                     result =>
                     {
-                        agents = result;
+                        // The request takes no token, so the answer of a search that a newer one
+                        // cancelled is dropped.
+                        if (!cancellationToken.IsCancellationRequested)
+                        {
+                            agents = result;
+                        }
                         return Task.CompletedTask;
                     }
                 );

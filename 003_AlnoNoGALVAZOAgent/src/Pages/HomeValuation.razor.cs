@@ -120,8 +120,12 @@ public partial class HomeValuation : ComponentBase
         await UpdateAVM();
 
         // Navigates only after the valuation is loaded. The URL then carries the slugged address,
-        // so reloading the page runs the lookup again through OnAfterRenderAsync.
-        NavigationManager!.NavigateTo($"/home-valuation/{Regex.Replace(selectedItem.City, "[^0-9a-zA-Z]+", "-")}/{Regex.Replace(selectedItem.State, "[^0-9a-zA-Z]+", "-")}/{Regex.Replace(selectedItem.DeliveryLine, "[^0-9a-zA-Z]+", "-")}");
+        // so reloading the page runs the lookup again through OnAfterRenderAsync. An address chosen
+        // meanwhile navigates for itself.
+        if (SelectedItem == selectedItem)
+        {
+            NavigationManager!.NavigateTo($"/home-valuation/{Regex.Replace(selectedItem.City, "[^0-9a-zA-Z]+", "-")}/{Regex.Replace(selectedItem.State, "[^0-9a-zA-Z]+", "-")}/{Regex.Replace(selectedItem.DeliveryLine, "[^0-9a-zA-Z]+", "-")}");
+        }
     }
 
     private System.Threading.CancellationTokenSource? cancellationTokenSource;
@@ -133,8 +137,9 @@ public partial class HomeValuation : ComponentBase
         Title = $"Home Valuation for {SelectedItem!.DeliveryLine}";
         StateHasChanged();
 
-        // A previous lookup's source is cancelled before a new one is created. The token is never
-        // passed to the requests, though, so they still run to completion.
+        // A previous lookup's source is cancelled before a new one is created. The requests take no
+        // token, so they still run to completion, but a cancelled lookup's answers are dropped and
+        // not saved.
         cancellationTokenSource?.Cancel();
         cancellationTokenSource = new System.Threading.CancellationTokenSource();
         var cancellationToken = cancellationTokenSource.Token;
@@ -145,19 +150,30 @@ public partial class HomeValuation : ComponentBase
             async () => await HomeSearchAppService!.GetAVM(SelectedItem!.DeliveryLine, SelectedItem!.City, SelectedItem!.State, null),
             async (result) =>
             {
+                if (cancellationToken.IsCancellationRequested)
+                {
+                    return;
+                }
                 avm = result;
                 StateHasChanged();
                 // The trend lookup depends on the valuation's zip code and always uses the first
-                // area of that zip, quarterly. An empty Areas list would throw here.
+                // area of that zip, quarterly. A zip with no area has no trend.
                 await WebRequestExecuter.Execute(
                 async () => await HomeSearchAppService!.GetZipCode(avm.Address.Zip, false),
                 async (zip) =>
                 {
+                    if (zip.Areas.Count == 0)
+                    {
+                        return;
+                    }
                     await WebRequestExecuter.Execute(
                         async () => await HomeSearchAppService!.GetTrendsData(zip.Areas[0].Id, null, "quarter"),
                         (trendResult) =>
                         {
-                            trend = trendResult;
+                            if (!cancellationToken.IsCancellationRequested)
+                            {
+                                trend = trendResult;
+                            }
                             return Task.CompletedTask;
                         }
                     );
@@ -172,6 +188,11 @@ public partial class HomeValuation : ComponentBase
         finally
         {
             IsLoading = false;
+        }
+
+        if (cancellationToken.IsCancellationRequested)
+        {
+            return;
         }
 
         IsLoading = false;

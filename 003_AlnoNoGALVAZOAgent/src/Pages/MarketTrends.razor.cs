@@ -96,9 +96,9 @@ public partial class MarketTrends : ComponentBase
                             async () => await HomeSearchAppService!.GetSearchArea(Area!, State, Type),
                             (result) =>
                             {
-                                // Takes the first match from the search. An empty result throws,
-                                // and SelectedItem is then left null for the trend load below.
-                                SelectedItem = result.Areas.First();
+                                // Takes the first match from the search. With none, SelectedItem
+                                // stays null and no trend is loaded.
+                                SelectedItem = result.Areas.FirstOrDefault();
                                 return Task.CompletedTask;
                             });
                 }
@@ -112,7 +112,10 @@ public partial class MarketTrends : ComponentBase
                 DataTransferService!.SearchAreas = null;
             }
 
-            await UpdateMarketTrend("quarter");
+            if (SelectedItem != null)
+            {
+                await UpdateMarketTrend("quarter");
+            }
         }
     }
 
@@ -147,8 +150,8 @@ public partial class MarketTrends : ComponentBase
         Title = $"Market Trends for {SelectedItem!.Name}";
         StateHasChanged();
 
-        // Cancels and replaces the source on every call. The token is never handed to
-        // GetTrendsData, so overlapping requests can finish out of order.
+        // Cancels and replaces the source on every call. GetTrendsData takes no token, so the
+        // answer of a request that a newer one cancelled is dropped, and not saved.
         cancellationTokenSource?.Cancel();
         cancellationTokenSource = new System.Threading.CancellationTokenSource();
         var cancellationToken = cancellationTokenSource.Token;
@@ -159,7 +162,10 @@ public partial class MarketTrends : ComponentBase
                 async () => await HomeSearchAppService!.GetTrendsData(SelectedItem!.Id, null, interval),
                 (result) =>
                 {
-                    trend = result;
+                    if (!cancellationToken.IsCancellationRequested)
+                    {
+                        trend = result;
+                    }
                     return Task.CompletedTask;
                 }
             );
@@ -171,6 +177,11 @@ public partial class MarketTrends : ComponentBase
         finally
         {
             IsLoading = false;
+        }
+
+        if (cancellationToken.IsCancellationRequested)
+        {
+            return;
         }
 
         IsLoading = false;

@@ -143,8 +143,8 @@ namespace AlnoNo.GALVAZO.Agent.Components.Banners
                 url += "/?agentCode=" + Agent.AgentSite.SubDomain;
 
             // Calls window.open with "_blank", so results open in a new tab and the visitor stays
-            // on this site.
-            await JSRuntime.InvokeAsync<object>("open", url, "_blank");
+            // on this site. The window it returns is not read back, as it cannot be serialised.
+            await JSRuntime.InvokeVoidAsync("open", url, "_blank");
         }
 
         private void GoToHomeValuation(AddressMatch selectedItem)

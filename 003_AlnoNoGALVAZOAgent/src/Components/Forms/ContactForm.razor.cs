@@ -35,7 +35,7 @@ public class ContactForm : ComponentBase
     }
     private async Task FormSubmitted(EditContext editContext)
     {
-        var req = new HttpClient();
+        using var req = new HttpClient();
         HttpResponseMessage? results = await req.PostAsJsonAsync(Configuration["ContactWebhookUrl"], ContactFormModel);
 
         // A failed status leaves the form on screen with its entered values, so the visitor can

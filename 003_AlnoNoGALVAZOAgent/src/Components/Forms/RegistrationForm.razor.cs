@@ -130,11 +130,17 @@ namespace AlnoNo.GALVAZO.Agent.Components.Forms
                 }
             };
 
-            await AccountAppService.Register(registerInput);
-            // The card is unblocked only after registration succeeds and navigation to the login
-            // page starts.
-            NavigationManager.NavigateTo("/Login", false, false);
-            await UserDialogsService.UnBlock("#registerCard");
+            try
+            {
+                await AccountAppService.Register(registerInput);
+                NavigationManager.NavigateTo("/Login", false, false);
+            }
+            finally
+            {
+                // The card is unblocked whether or not registration succeeds, so after a failure
+                // the form can be corrected and submitted again.
+                await UserDialogsService.UnBlock("#registerCard");
+            }
         }
 
         private async Task CheckEmailAddress()

@@ -19,7 +19,7 @@ namespace AlnoNo.GALVAZO.Agent.Components.Inputs;
 /// Search box that suggests full home addresses from three typed characters on, after a 300 ms
 /// pause, and reports the picked match through SelectionChanged.
 /// </summary>
-public class AddressSearch : ComponentBase
+public class AddressSearch : ComponentBase, IDisposable
 {
     #region Parameters
 
@@ -187,6 +187,7 @@ public class AddressSearch : ComponentBase
         if (args?.Value?.ToString().Length >= 3)
         {
             cancellationTokenSource?.Cancel();
+            cancellationTokenSource?.Dispose();
             cancellationTokenSource = new CancellationTokenSource();
             var cancellationToken = cancellationTokenSource.Token;
 
@@ -199,8 +200,12 @@ public class AddressSearch : ComponentBase
                 await WebRequestExecuter.Execute(async () => await HomeSearchAppService.GetAddressMatch(args?.Value?.ToString()), async result =>
                 {
                     // Matches are shown sorted by Label. A null result or null Matches leaves the
-                    // field null, which also hides the list.
-                    this.addresses = result?.Matches?.OrderBy(e => e.Label);
+                    // field null, which also hides the list. The answer to a query that newer input
+                    // cancelled is dropped.
+                    if (!cancellationToken.IsCancellationRequested)
+                    {
+                        this.addresses = result?.Matches?.OrderBy(e => e.Label);
+                    }
                 });
             }
             catch (TaskCanceledException)
@@ -210,6 +215,9 @@ public class AddressSearch : ComponentBase
         }
         else
         {
+            // A pending wait or query is cancelled, so it cannot fill the list for text no longer
+            // in the box.
+            cancellationTokenSource?.Cancel();
             this.addresses = Enumerable.Empty<AddressMatch>();
         }
     }
@@ -217,27 +225,34 @@ public class AddressSearch : ComponentBase
     /// <summary>
     /// Puts the match's label in the box and closes the dropdown.
     /// </summary>
-    private void SelectItem(AddressMatch selectedItem)
+    private async Task SelectItem(AddressMatch selectedItem)
     {
         SelectedItem = selectedItem;
-        SelectionChanged.InvokeAsync(SelectedItem);
+        var selectionChanged = SelectionChanged.InvokeAsync(SelectedItem);
 
         Value = selectedItem.Label;
         addresses = Enumerable.Empty<AddressMatch>();
+        await selectionChanged;
     }
     
     /// <summary>
     /// Reports null to the page so it drops the previous selection, then empties the box and the
     /// list.
     /// </summary>
-    private void ClearItem()
+    private async Task ClearItem()
     {
         SelectedItem = null;
-        SelectionChanged.InvokeAsync(SelectedItem);
+        var selectionChanged = SelectionChanged.InvokeAsync(SelectedItem);
 
         
         Value = "";
         addresses = Enumerable.Empty<AddressMatch>();
+        await selectionChanged;
+    }
+
+    public void Dispose()
+    {
+        cancellationTokenSource?.Dispose();
     }
 
     #endregion

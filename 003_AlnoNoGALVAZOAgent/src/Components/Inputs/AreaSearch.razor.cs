@@ -19,7 +19,7 @@ namespace AlnoNo.GALVAZO.Agent.Components.Inputs;
 /// Search box that suggests cities, zip codes or neighbourhoods from three typed characters on,
 /// after a 300 ms pause, and reports the picked area through SelectionChanged.
 /// </summary>
-public class AreaSearch : ComponentBase
+public class AreaSearch : ComponentBase, IDisposable
 {
     #region Parameters
 
@@ -183,6 +183,7 @@ public class AreaSearch : ComponentBase
         if (args?.Value?.ToString().Length >= 3)
         {
             cancellationTokenSource?.Cancel();
+            cancellationTokenSource?.Dispose();
             cancellationTokenSource = new CancellationTokenSource();
             var cancellationToken = cancellationTokenSource.Token;
 
@@ -198,8 +199,12 @@ public class AreaSearch : ComponentBase
                     async result =>
                     {
                         // Areas are kept in the order the service returns them and are not sorted,
-                        // unlike the address box.
-                        this.areas = result?.Areas;
+                        // unlike the address box. The answer to a query that newer input cancelled
+                        // is dropped.
+                        if (!cancellationToken.IsCancellationRequested)
+                        {
+                            this.areas = result?.Areas;
+                        }
                     });
             }
             catch (TaskCanceledException)
@@ -209,6 +214,9 @@ public class AreaSearch : ComponentBase
         }
         else
         {
+            // A pending wait or query is cancelled, so it cannot fill the list for text no longer
+            // in the box.
+            cancellationTokenSource?.Cancel();
             this.areas = Enumerable.Empty<SearchAreas>();
         }
     }
@@ -216,25 +224,32 @@ public class AreaSearch : ComponentBase
     /// <summary>
     /// Shows the chosen area's label in the box and closes the dropdown.
     /// </summary>
-    private void SelectItem(SearchAreas selectedItem)
+    private async Task SelectItem(SearchAreas selectedItem)
     {
         SelectedItem = selectedItem;
-        SelectionChanged.InvokeAsync(SelectedItem);
+        var selectionChanged = SelectionChanged.InvokeAsync(SelectedItem);
 
         Value = selectedItem.Label;
         areas = Enumerable.Empty<SearchAreas>();
+        await selectionChanged;
     }
     
     /// <summary>
     /// Sends null so the page forgets the area, then clears the text and the suggestions.
     /// </summary>
-    private void ClearItem()
+    private async Task ClearItem()
     {
         SelectedItem = null;
-        SelectionChanged.InvokeAsync(SelectedItem);
+        var selectionChanged = SelectionChanged.InvokeAsync(SelectedItem);
         
         Value = "";
         areas = Enumerable.Empty<SearchAreas>();
+        await selectionChanged;
+    }
+
+    public void Dispose()
+    {
+        cancellationTokenSource?.Dispose();
     }
 
     #endregion

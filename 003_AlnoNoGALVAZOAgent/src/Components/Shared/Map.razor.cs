@@ -47,15 +47,15 @@ namespace AlnoNo.GALVAZO.Agent.Components.Shared
                 await mapModule.Value.InvokeVoidAsync("initialize");
             }
 
-            // This runs after every render, so each render creates a new reference and passes it
-            // to SetDotNetHelper.
+            // This runs after every render; the reference is made once and passed to SetDotNetHelper
+            // each time.
             await BundleAndSendDotNetHelper();
             await base.OnAfterRenderAsync(firstRender);
         }
 
         private async Task BundleAndSendDotNetHelper()
         {
-            _mapRef = DotNetObjectReference.Create(this);
+            _mapRef ??= DotNetObjectReference.Create(this);
             if (mapModule != null)
                 await mapModule.Value.InvokeAsync<string>("SetDotNetHelper", _mapRef);
         }

@@ -24,6 +24,12 @@ namespace AlnoNo.GALVAZO.Agent.Components.Shared
 
         [Parameter] public Guid? FavoriteId { get; set; }
 
+        /// <summary>
+        /// The card's own favourite id: taken from FavoriteId once, then changed only by the heart, so
+        /// a re-render of the parent with its first value does not undo a toggle.
+        /// </summary>
+        private Guid? favoriteId;
+
         [Parameter] public GetMLSConfigurationForViewDto MLS { get; set; }
 
         [Parameter] public EventCallback<MLSListingDto> OpenListing { get; set; }
@@ -41,20 +47,23 @@ namespace AlnoNo.GALVAZO.Agent.Components.Shared
             FavoritesAppService = DependencyResolver.Resolve<IFavoritesAppService>();
         }
 
+        protected override void OnInitialized()
+        {
+            favoriteId = FavoriteId;
+        }
+
         /// <summary>
-        /// Toggles the favourite. A non-null FavoriteId means the listing is saved: the entry is
+        /// Toggles the favourite. A non-null favoriteId means the listing is saved: the entry is
         /// deleted and the id cleared. Otherwise a "Property" favourite is created for the
         /// listing's Id and its new id is kept.
         /// </summary>
         protected async Task SubmitUpdate()
         {
 
-            if (FavoriteId != null)
+            if (favoriteId != null)
             {
-                await FavoritesAppService.Delete(new() { Id = FavoriteId.Value });
-                // FavoriteId is a parameter overwritten locally. If the parent renders again and
-                // passes its own value, that value replaces this one.
-                FavoriteId = null;
+                await FavoritesAppService.Delete(new() { Id = favoriteId.Value });
+                favoriteId = null;
             }
             else
             {
@@ -64,9 +73,9 @@ namespace AlnoNo.GALVAZO.Agent.Components.Shared
                     Type = "Property",
 
                 });
-                FavoriteId = output.Favorite.Id;
+                favoriteId = output.Favorite.Id;
             }
-            // Re-renders so that the heart's "active" class follows the new FavoriteId.
+            // Re-renders so that the heart's "active" class follows the new favoriteId.
             StateHasChanged();
         }
 
@@ -100,7 +109,7 @@ namespace AlnoNo.GALVAZO.Agent.Components.Shared
             builder.AddAttribute(13, "b-dj7n4a4dup");
             builder.OpenElement(14, "span");
             // The heart carries "active" only while a favourite id is held.
-            builder.AddAttribute(15, "class", "heart " + (FavoriteId.HasValue ? "active" : ""));
+            builder.AddAttribute(15, "class", "heart " + (favoriteId.HasValue ? "active" : ""));
             // The heart sits outside the card body, so clicking it toggles the favourite without
             // opening the listing.
             builder.AddAttribute<MouseEventArgs>(16, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, new Func<Task>(SubmitUpdate)));

@@ -29,14 +29,14 @@ namespace AlnoNo.GALVAZO.Agent.Components.Shared
             var iconClass = "fa-solid fa-circle-minus fa-xs text-secondary";
             if (trend != null)
             {
-                // When current is zero, the division is skipped and change stays 0. The tile then
+                // When previous is zero, the division is skipped and change stays 0. The tile then
                 // shows the grey minus icon and "0%".
-                if (trend.current != 0)
+                if (trend.previous != 0)
                 {
-                    // Percent change is measured against the current value, not the previous one.
-                    // For example, current 200 and previous 150 give 50 / 200 * 100 = 25.
+                    // Percent change is measured against the previous value. For example, current
+                    // 150 and previous 200 give -50 / 200 * 100 = -25.
                     // Math.Round rounds halves to even, so 12.5 shows as 12.
-                    change = Math.Round(Convert.ToDecimal(trend.current - trend.previous) / (decimal)trend.current * 100m);
+                    change = Math.Round(Convert.ToDecimal(trend.current - trend.previous) / (decimal)trend.previous * 100m);
                 }
 
                 if (change > 0)

@@ -77,10 +77,11 @@ namespace AlnoNo.GALVAZO.Agent.Pages.Account
                             HttpUtility.UrlEncode(NavigationManager.BaseUri + "Login");
 
                NavigationManager.NavigateTo(Url, false, false);
-             
+               return;
             }
 
-             // Runs whether or not a session existed. When none did, this is the only navigation.
+             // Runs only when no session existed; a signed-in user reaches Login through the
+             // search site's logout.
              NavigationManager.NavigateTo("/Login", false, false);
         }
     }

@@ -19,11 +19,11 @@ public class DataTransferService : IDataTransferService
 
     public string SearchSite { get { return _searchSite; } set { _searchSite = value; } }
     public GetAgentSiteForViewDto Agent { get { return _agent; } set { _agent = value; } }
-    public SearchAreas SearchAreas { get { return _searchAreas; } set { _searchAreas = value; } }
+    public SearchAreas SearchAreas { get { return _searchAreas; } set { _searchAreas = value; SearchAreasChanged?.Invoke(this, value); } }
     public AddressMatch AddressMatch { get { return _addressMatch; } set { _addressMatch = value; } }
     public MLSListingDto MLSListing { get { return _mlsListing; } 
-        // Only MLSListing raises a change event. It fires on every assignment, including null or
-        // the same value.
+        // SearchAreas and MLSListing raise a change event. It fires on every assignment, including
+        // null or the same value.
         set 
         { 
             _mlsListing = value; 
