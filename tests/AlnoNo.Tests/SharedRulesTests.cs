@@ -1,8 +1,16 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using Abp.Runtime.Validation;
 using AlnoNo.HomeSearch.Dtos;
 using AlnoNo.Infrastructure;
 using AlnoNo.MultiTenancy.Payments;
+using AlnoNo.Salesforce.Contact.Dtos;
+using AlnoNo.Salesforce.Opportunity.Dtos;
 using HomeJunction.Application.Shared.HomeJunction.Dto;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace AlnoNo.Tests
@@ -55,6 +63,35 @@ namespace AlnoNo.Tests
             Assert.IsNotType<string>(Favorite("Search", "{\"title\":\"x\"}").PayloadData);
             Assert.Equal("{\"a\":1}", Favorite("Other", "{\"a\":1}").PayloadData);
             Assert.Equal("{broken", Favorite("Valuation", "{broken").PayloadData);
+
+            // As the server sends it: PayloadData keeps the value read.
+            var sent = JsonConvert.DeserializeObject<FavoriteDto>("{\"type\":\"Search\",\"payload\":\"{\\\"t\\\":1}\",\"payloadData\":{\"t\":2}}");
+            Assert.Equal(2, (int)Assert.IsType<JObject>(sent.PayloadData)["t"]);
+        }
+
+        [Fact]
+        public void A_null_id_list_is_stored_empty()
+        {
+            var agent = JsonConvert.DeserializeObject<CreateOrEditAgentMasterDto>("{\"agentCertificationIds\":null,\"agentLanguageIds\":null}");
+            Assert.Empty(agent.AgentCertificationIds);
+            Assert.Equal("", agent.AgentLanguageId);
+            Assert.Empty(JsonConvert.DeserializeObject<AgentMasterDto>("{\"agentCertificationIds\":null,\"agentLanguageIds\":null}").AgentLanguageIds);
+        }
+
+        [Fact]
+        public void A_reason_for_not_using_the_CU_is_refused_only_when_the_CU_is_the_lender()
+        {
+            string[] Errors(bool? lenderCU, int? reason)
+            {
+                var deal = new CreateOrEditOpportunityMasterDto { OpportunityRecordTypeId = 5, PhaseId = 4, BuySellId = 1, LenderCU = lenderCU, ReasonNotUsingCUId = reason };
+                var results = new List<ValidationResult>();
+                deal.AddValidationErrors(new CustomValidationContext(results, null));
+                return results.Select(r => r.ErrorMessage).ToArray();
+            }
+
+            Assert.Empty(Errors(false, null));
+            Assert.Empty(Errors(null, 1));
+            Assert.Equal(new[] { "If lender is the CU or, the reason mortgage lost should be blank" }, Errors(true, 1));
         }
     }
 }

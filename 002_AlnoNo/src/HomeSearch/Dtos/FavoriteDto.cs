@@ -34,7 +34,6 @@ namespace AlnoNo.HomeSearch.Dtos
             set
             {
                 _payloadData = value;
-                _payloadData = JsonConvert.SerializeObject(_payload);
             }
         }
 

@@ -69,6 +69,9 @@ namespace AlnoNo.Members.Dtos
         [JsonProperty("Member3FirstName")]
         public string Member3FirstName { get; set; }
 
+        [JsonProperty("Member3LastName")]
+        public string Member3LastName { get; set; }
+
         [JsonProperty("Member3Phone")]
         public string Member3Phone { get; set; }
 

@@ -87,7 +87,7 @@ namespace AlnoNo.Salesforce.Contact.Dtos
             set {
                 // Setting [] stores "", which reads back as []. A value containing ';' will not
                 // round-trip as a single item.
-                AgentCertificationId = string.Join(";", value);
+                AgentCertificationId = string.Join(";", value ?? new string[0]);
             }
         }
 
@@ -106,7 +106,7 @@ namespace AlnoNo.Salesforce.Contact.Dtos
                 return AgentLanguageId.Split(';');
             }
             set {
-                AgentLanguageId = string.Join(";", value);
+                AgentLanguageId = string.Join(";", value ?? new string[0]);
             }
         }
 

@@ -120,7 +120,7 @@ namespace AlnoNo.Salesforce.Contact.Dtos
             set
             {
                 // A null array is joined as "", so it reads back as [].
-                AgentCertificationId = string.Join(";", value);
+                AgentCertificationId = string.Join(";", value ?? new string[0]);
             }
         }
 
@@ -140,7 +140,7 @@ namespace AlnoNo.Salesforce.Contact.Dtos
             }
             set
             {
-                AgentLanguageId = string.Join(";", value);
+                AgentLanguageId = string.Join(";", value ?? new string[0]);
             }
         }
 

@@ -44,8 +44,8 @@ namespace AlnoNo.Salesforce.Opportunity.Dtos
             }
 
             // This fires only when all five conditions hold: record type 5, phase 4, buy side, the
-            // CU not marked as lender (false or null), and no reason given.
-            if (this.OpportunityRecordTypeId == 5 && this.LenderCU != true && !this.ReasonNotUsingCUId.HasValue
+            // CU marked as lender, and a reason given.
+            if (this.OpportunityRecordTypeId == 5 && this.LenderCU == true && this.ReasonNotUsingCUId.HasValue
                 && this.PhaseId == 4 && this.BuySellId == 1)
             {
                 context.Results.Add(new ValidationResult("If lender is the CU or, the reason mortgage lost should be blank"));
