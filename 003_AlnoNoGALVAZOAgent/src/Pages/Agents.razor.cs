@@ -143,14 +143,10 @@ namespace AlnoNo.GALVAZO.Agent.Pages
                     async () => await _agentMastersAppService.GetAllByZipCodePublic(new GetAllAgentsByZipCodeInput { AreaIds = new[] { SelectedItem.Id }, AgentOrganizationUnitIdFilter = 9, ContactStatusIdFilter = new int?[] { 1 }, MaxResultCount = 1000 }),
                     result =>
                     {
-                        // The request takes no token, so the answer of a search that a newer one
-                        // cancelled is dropped.
-                        if (!cancellationToken.IsCancellationRequested)
-                        {
-                            agents = result;
-                        }
+                        agents = result;
                         return Task.CompletedTask;
-                    }
+                    },
+                    cancellationToken
                 );
             }
             catch (TaskCanceledException)

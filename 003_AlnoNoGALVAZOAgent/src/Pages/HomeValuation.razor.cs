@@ -150,10 +150,6 @@ public partial class HomeValuation : ComponentBase
             async () => await HomeSearchAppService!.GetAVM(SelectedItem!.DeliveryLine, SelectedItem!.City, SelectedItem!.State, null),
             async (result) =>
             {
-                if (cancellationToken.IsCancellationRequested)
-                {
-                    return;
-                }
                 avm = result;
                 StateHasChanged();
                 // The trend lookup depends on the valuation's zip code and always uses the first
@@ -170,15 +166,13 @@ public partial class HomeValuation : ComponentBase
                         async () => await HomeSearchAppService!.GetTrendsData(zip.Areas[0].Id, null, "quarter"),
                         (trendResult) =>
                         {
-                            if (!cancellationToken.IsCancellationRequested)
-                            {
-                                trend = trendResult;
-                            }
+                            trend = trendResult;
                             return Task.CompletedTask;
-                        }
+                        },
+                        cancellationToken
                     );
                 });
-            });
+            }, cancellationToken);
         }
         catch (System.Threading.Tasks.TaskCanceledException)
         {

@@ -162,12 +162,10 @@ public partial class MarketTrends : ComponentBase
                 async () => await HomeSearchAppService!.GetTrendsData(SelectedItem!.Id, null, interval),
                 (result) =>
                 {
-                    if (!cancellationToken.IsCancellationRequested)
-                    {
-                        trend = result;
-                    }
+                    trend = result;
                     return Task.CompletedTask;
-                }
+                },
+                cancellationToken
             );
         }
         catch (System.Threading.Tasks.TaskCanceledException)

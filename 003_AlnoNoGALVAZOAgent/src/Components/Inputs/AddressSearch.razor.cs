@@ -200,13 +200,9 @@ public class AddressSearch : ComponentBase, IDisposable
                 await WebRequestExecuter.Execute(async () => await HomeSearchAppService.GetAddressMatch(args?.Value?.ToString()), async result =>
                 {
                     // Matches are shown sorted by Label. A null result or null Matches leaves the
-                    // field null, which also hides the list. The answer to a query that newer input
-                    // cancelled is dropped.
-                    if (!cancellationToken.IsCancellationRequested)
-                    {
-                        this.addresses = result?.Matches?.OrderBy(e => e.Label);
-                    }
-                });
+                    // field null, which also hides the list.
+                    this.addresses = result?.Matches?.OrderBy(e => e.Label);
+                }, cancellationToken);
             }
             catch (TaskCanceledException)
             {

@@ -199,13 +199,9 @@ public class AreaSearch : ComponentBase, IDisposable
                     async result =>
                     {
                         // Areas are kept in the order the service returns them and are not sorted,
-                        // unlike the address box. The answer to a query that newer input cancelled
-                        // is dropped.
-                        if (!cancellationToken.IsCancellationRequested)
-                        {
-                            this.areas = result?.Areas;
-                        }
-                    });
+                        // unlike the address box.
+                        this.areas = result?.Areas;
+                    }, cancellationToken);
             }
             catch (TaskCanceledException)
             {

@@ -7,11 +7,13 @@ namespace AlnoNo.GALVAZO.Agent.Core.Threading;
 
 /// <summary>
 /// Runs a call to the API; its result goes to onSuccess. A failed call shows the server's message to the user and
-/// onSuccess does not run. A TaskCanceledException reaches the caller.
+/// onSuccess does not run. The calls take no token, so the answer to a call whose token was cancelled meanwhile is
+/// dropped, and onSuccess does not run either. A TaskCanceledException reaches the caller.
 /// </summary>
 public static class WebRequestExecuter
 {
-    public static async Task Execute<TResult>(Func<Task<TResult>> call, Func<TResult, Task> onSuccess)
+    public static async Task Execute<TResult>(Func<Task<TResult>> call, Func<TResult, Task> onSuccess,
+        CancellationToken cancellationToken = default)
     {
         TResult result;
         try
@@ -30,6 +32,9 @@ public static class WebRequestExecuter
             return;
         }
 
-        await onSuccess(result);
+        if (!cancellationToken.IsCancellationRequested)
+        {
+            await onSuccess(result);
+        }
     }
 }
